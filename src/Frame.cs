@@ -31,8 +31,8 @@ namespace BlackJack
 	/// シーンの指示を出すデリゲート. 戻り値無し,引数にカードの合計数と,そのカードの組み合わせがブラックジャックかどうかを取る.
 	/// </summary>
 	/// <param name="sum">カードの合計数</param>
-	/// <param name="isBalckjack">そのカードの組み合わせがブラックジャックかどうか</param>
-	internal delegate void ShowSumFrameDelegate( int sum, bool isBalckjack );
+	/// <param name="isBlackjack">そのカードの組み合わせがブラックジャックかどうか</param>
+	internal delegate void ShowSumFrameDelegate( int sum, bool isBlackjack );
 
 	/// <summary>
 	/// シーンの指示を出すデリゲート. 戻り値無し,引数に各プレイヤーの役の判定を取る.
